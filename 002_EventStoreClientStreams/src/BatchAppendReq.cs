@@ -15,7 +15,7 @@ namespace EventStore.Client.Streams {
 		private global::Google.Protobuf.UnknownFieldSet _unknownFields;
 		/// <summary>Field number for the "correlation_id" field.</summary>
 		public const int CorrelationIdFieldNumber = 1;
-		private global::EventStore.Client.UUID correlationId_;
+		private global::EventStore.Client.Streams.UUID correlationId_;
 		/// <summary>Field number for the "options" field.</summary>
 		public const int OptionsFieldNumber = 2;
 		private global::EventStore.Client.Streams.BatchAppendReq.Types.Options options_;
@@ -224,7 +224,7 @@ namespace EventStore.Client.Streams {
 			// first when absent. It is never swapped by reference.
 			if (other.correlationId_ != null) {
 				if (correlationId_ == null) {
-					CorrelationId = new global::EventStore.Client.UUID();
+					CorrelationId = new global::EventStore.Client.Streams.UUID();
 				}
 				CorrelationId.MergeFrom(other.CorrelationId);
 			}
@@ -266,7 +266,7 @@ namespace EventStore.Client.Streams {
 					// replacing it.
 					case 10: {
 					if (correlationId_ == null) {
-						CorrelationId = new global::EventStore.Client.UUID();
+						CorrelationId = new global::EventStore.Client.Streams.UUID();
 					}
 					input.ReadMessage(CorrelationId);
 					break;
@@ -303,7 +303,7 @@ namespace EventStore.Client.Streams {
 
 				/// <summary>Field number for the "stream_identifier" field.</summary>
 				public const int StreamIdentifierFieldNumber = 1;
-				private global::EventStore.Client.StreamIdentifier streamIdentifier_;
+				private global::EventStore.Client.Streams.StreamIdentifier streamIdentifier_;
 
 				/// <summary>Field number for the "stream_position" field.</summary>
 				public const int StreamPositionFieldNumber = 2;
@@ -429,7 +429,7 @@ namespace EventStore.Client.Streams {
 				/// <value>The stream identifier.</value>
 				[global::System.Diagnostics.DebuggerNonUserCode]
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-				public global::EventStore.Client.StreamIdentifier StreamIdentifier {
+				public global::EventStore.Client.Streams.StreamIdentifier StreamIdentifier {
 					get { return streamIdentifier_; }
 					set {
 						streamIdentifier_ = value;
@@ -746,7 +746,7 @@ namespace EventStore.Client.Streams {
 					}
 					if (other.streamIdentifier_ != null) {
 						if (streamIdentifier_ == null) {
-							StreamIdentifier = new global::EventStore.Client.StreamIdentifier();
+							StreamIdentifier = new global::EventStore.Client.Streams.StreamIdentifier();
 						}
 						StreamIdentifier.MergeFrom(other.StreamIdentifier);
 					}
@@ -813,7 +813,7 @@ namespace EventStore.Client.Streams {
 					    break;
 					  case 10: {
 						if (streamIdentifier_ == null) {
-							StreamIdentifier = new global::EventStore.Client.StreamIdentifier();
+							StreamIdentifier = new global::EventStore.Client.Streams.StreamIdentifier();
 						}
 						input.ReadMessage(StreamIdentifier);
 					    break;
@@ -928,14 +928,14 @@ namespace EventStore.Client.Streams {
 
 				/// <summary>Field number for the "id" field.</summary>
 				public const int IdFieldNumber = 1;
-				private global::EventStore.Client.UUID id_;
+				private global::EventStore.Client.Streams.UUID id_;
 				/// <summary>
 				/// The ID of the event being appended.
 				/// </summary>
 				/// <value>A guid that uniquely represents this event.</value>
 				[global::System.Diagnostics.DebuggerNonUserCode]
 				[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-				public global::EventStore.Client.UUID Id {
+				public global::EventStore.Client.Streams.UUID Id {
 					get { return id_; }
 					set {
 						id_ = value;
@@ -1095,7 +1095,7 @@ namespace EventStore.Client.Streams {
 					}
 					if (other.id_ != null) {
 						if (id_ == null) {
-							Id = new global::EventStore.Client.UUID();
+							Id = new global::EventStore.Client.Streams.UUID();
 						}
 						Id.MergeFrom(other.Id);
 					}
@@ -1132,7 +1132,7 @@ namespace EventStore.Client.Streams {
 					    break;
 					  case 10: {
 						if (id_ == null) {
-							Id = new global::EventStore.Client.UUID();
+							Id = new global::EventStore.Client.Streams.UUID();
 						}
 						input.ReadMessage(Id);
 					    break;

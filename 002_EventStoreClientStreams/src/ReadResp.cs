@@ -1009,8 +1009,8 @@ namespace EventStore.Client.Streams {
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::EventStore.Client.Streams.Empty NoPosition {
-          get { return positionCase_ == PositionOneofCase.NoPosition ? (global::EventStore.Client.Streams.Empty) position_ : null; }
+        public global::Google.Protobuf.WellKnownTypes.Empty NoPosition {
+          get { return positionCase_ == PositionOneofCase.NoPosition ? (global::Google.Protobuf.WellKnownTypes.Empty) position_ : null; }
           set {
             position_ = value;
             // Null clears the whole position oneof, including a CommitPosition held before.
@@ -1174,7 +1174,7 @@ namespace EventStore.Client.Streams {
               break;
             case PositionOneofCase.NoPosition:
               if (NoPosition == null) {
-                NoPosition = new global::EventStore.Client.Streams.Empty();
+                NoPosition = new global::Google.Protobuf.WellKnownTypes.Empty();
               }
               NoPosition.MergeFrom(other.NoPosition);
               break;
@@ -1222,7 +1222,7 @@ namespace EventStore.Client.Streams {
               case 34: {
                 // Built fresh and assigned through the setter, so reading tag 34 always switches
                 // the position case to NoPosition.
-                global::EventStore.Client.Streams.Empty subBuilder = new global::EventStore.Client.Streams.Empty();
+                global::Google.Protobuf.WellKnownTypes.Empty subBuilder = new global::Google.Protobuf.WellKnownTypes.Empty();
                 if (positionCase_ == PositionOneofCase.NoPosition) {
                   subBuilder.MergeFrom(NoPosition);
                 }
