@@ -23,7 +23,7 @@ namespace StreamsServer
 
         public static StreamStore Load(string path) =>
             new StreamStore(JsonSerializer.Deserialize<Dictionary<string, List<StoredEvent>>>(
-                File.ReadAllText(path), new JsonSerializerOptions { PropertyNameCaseInsensitive = true }));
+                File.ReadAllText(path), new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip }));
 
         public bool TryGetStream(string name, out List<StoredEvent> events) => _streams.TryGetValue(name, out events);
     }
