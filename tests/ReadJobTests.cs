@@ -53,17 +53,23 @@ namespace EventStore.Client.Streams.Tests
         }
 
         [Fact]
-        public void The_tls_key_of_the_connection_string_chooses_https_or_plain_http()
-        {
-            Assert.Equal(new Uri("https://localhost:1013"), EventStoreClientSettings.Create("esdb://localhost:1013?tls=true").Address);
-            Assert.Equal(new Uri("http://db.local:2113"), EventStoreClientSettings.Create("esdb://db.local:2113?tls=false").Address);
-        }
-
-        [Fact]
         public async Task Wrong_credentials_fault_the_read_state()
         {
             var error = await Assert.ThrowsAsync<RpcException>(() => Client("wrong").ReadStreamAsync(Direction.Forwards, "TEST-STREAM", StreamPosition.Start, 1).ReadState);
             Assert.Equal(StatusCode.Unauthenticated, error.StatusCode);
+        }
+    }
+
+    /// <summary>
+    /// The connection string rule the read job rests on; it needs no server.
+    /// </summary>
+    public class EventStoreClientSettingsTests
+    {
+        [Fact]
+        public void The_tls_key_of_the_connection_string_chooses_https_or_plain_http()
+        {
+            Assert.Equal(new Uri("https://localhost:1013"), EventStoreClientSettings.Create("esdb://localhost:1013?tls=true").Address);
+            Assert.Equal(new Uri("http://db.local:2113"), EventStoreClientSettings.Create("esdb://db.local:2113?tls=false").Address);
         }
     }
 }
